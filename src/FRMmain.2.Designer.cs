@@ -1,0 +1,7 @@
+namespace Zennezo.Forms
+{
+	using System.Windows.Forms;
+	public partial class FrmMain : Form
+{
+	}
+}
