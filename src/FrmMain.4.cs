@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using UsbLibrary;
 using System.Linq;
 
 namespace Zennezo.Forms
@@ -860,12 +859,38 @@ namespace Zennezo.Forms
 
         private void Cb_alhum5_CheckedChanged(object sender, EventArgs e)
         {
-            
+            if (Cb_alhum5.Checked == true)
+            {
+                if (sim[27].numero.Contains("05") == false)
+                {
+                    sim[27].numero = sim[27].numero + "05";
+                }
+            }
+            else
+            {
+                if (sim[27].numero.Contains("05") == true)
+                {
+                    sim[27].numero = sim[27].numero.Replace("05", "");
+                }
+            }
         }
 
         private void Cb_alhum6_CheckedChanged(object sender, EventArgs e)
         {
-
+            if (Cb_alhum6.Checked == true)
+            {
+                if (sim[27].numero.Contains("06") == false)
+                {
+                    sim[27].numero = sim[27].numero + "06";
+                }
+            }
+            else
+            {
+                if (sim[27].numero.Contains("06") == true)
+                {
+                    sim[27].numero = sim[27].numero.Replace("06", "");
+                }
+            }
         }
 
         private void Cb_power1_CheckedChanged(object sender, EventArgs e)

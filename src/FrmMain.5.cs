@@ -310,6 +310,86 @@ namespace Zennezo.Forms
             }
         }
 
+        /// <summary>
+        /// The messages sent back when a command is carried out, and the error message: same
+        /// filter and half split as the alarm texts, stored in the slot pair starting at mem.
+        /// </summary>
+        private void Message_commande_TextChanged(TextBox tb, uint mem)
+        {
+            if (tb.Text.Length > 0)
+            {
+                char lastc = System.Convert.ToChar(tb.Text.Substring(tb.Text.Length - 1, 1));
+
+                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                {
+                    string s = tb.Text.Substring(0, tb.Text.Length - 1);
+                    tb.Text = s;
+                    tb.Select(tb.Text.Length, 0);
+                }
+
+                if (tb.Text.Length >= 2)
+                {
+                    sim[mem].nom = tb.Text.Substring(0, tb.Text.Length / 2);
+                    sim[mem + 1].nom = tb.Text.Substring(tb.Text.Length / 2, tb.Text.Length - tb.Text.Length / 2);
+                }
+            }
+        }
+
+        private void Tb_clavier_on_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_clavier_on, kbon_mess_sim_mem);
+        }
+
+        private void Tb_clavier_off_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_clavier_off, kboff_mess_sim_mem);
+        }
+
+        private void Tb_alarm1_on_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_alarm1_on, surv1_mess_sim_mem);
+        }
+
+        private void Tb_alarm1_off_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_alarm1_off, esurv1_mess_sim_mem);
+        }
+
+        private void Tb_alarm2_on_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_alarm2_on, surv2_mess_sim_mem);
+        }
+
+        private void Tb_alarm2_off_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_alarm2_off, esurv2_mess_sim_mem);
+        }
+
+        private void Tb_out1_on_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_out1_on, o1on_mess_sim_mem);
+        }
+
+        private void Tb_out1_off_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_out1_off, o1off_mess_sim_mem);
+        }
+
+        private void Tb_out2_on_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_out2_on, o2on_mess_sim_mem);
+        }
+
+        private void Tb_out2_off_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_out2_off, o2off_mess_sim_mem);
+        }
+
+        private void Tb_erreur_TextChanged(object sender, EventArgs e)
+        {
+            Message_commande_TextChanged(Tb_erreur, err_mess_sim_mem);
+        }
+
         private void Nud_temp_ValueChanged(object sender, EventArgs e)
         {
             // The temperature value goes into the name field of entry 93.

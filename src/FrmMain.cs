@@ -556,8 +556,6 @@ namespace Zennezo.Forms
 
 		internal System.Windows.Forms.Timer Timer_write_usb;
 
-		private IContainer components = null;
-
 		public FrmMain()
 		{
 			InitializeComponent();
@@ -759,90 +757,6 @@ namespace Zennezo.Forms
 			Set_cell(86, "OUT2", "0");
 			// Marker value stored in the last slot.
 			Set_cell(150, "ALREADY_WR", "333111999");
-		}
-
-		/// <summary>
-		/// High-level jobs. Copy_to_SIM1 to Copy_to_SIM10 are separate values, so this enum lists
-		/// steps as well as job kinds.
-		/// </summary>
-		public enum TypeMegaprocessus
-		{
-			HardReset,
-			Vierge,
-			Copy_to_SIM1,
-			Copy_to_SIM2,
-			Copy_to_SIM3,
-			Copy_to_SIM4,
-			Copy_to_SIM5,
-			Copy_to_SIM6,
-			Copy_to_SIM7,
-			Copy_to_SIM8,
-			Copy_to_SIM9,
-			Copy_to_SIM10,
-			Read_from_SIM,
-			Attente
-		}
-
-		/// <summary>
-		/// Low-level command and reply steps. Each job advances through these on timer ticks.
-		/// </summary>
-		public enum TypeProcessus
-		{
-			CPIN,
-			SetClock0,
-			SetClock1,
-			SetClock2,
-			SetClock3,
-			ReadClock0,
-			ReadClock1,
-			ReadClock2,
-			ReadClock3,
-			WritePbStart,
-			WritePbPlus,
-			WritePbOk,
-			WritePbDone,
-			ReadPbStart,
-			ReadPbNext,
-			ReadPbDone,
-			FBCmd,
-			FBCmdV2,
-			FBPNumStart,
-			FBPStatStart,
-			FBPNbSim,
-			FBStatErreur,
-			FBStatReady,
-			FBStatNET,
-			FBStatAnonce_time,
-			FBStatCopy_done,
-			PinCode,
-			pin_sur_fond_rouge,
-			prochaines_10_minutes,
-			vous_pouvez_commencer_les_modifs,
-			CIMI,
-			CPBF,
-			ATE0,
-			AttendrePbDone,
-			CPBS,
-			clear_retour,
-			ReadPbNextStart
-		}
-
-		/// <summary>
-		/// One SIM phonebook entry. Text goes in nom and digits go in numero. Message and setting
-		/// values are also stored in these two fields.
-		/// </summary>
-		public struct PhoneBookCellStruct
-		{
-			public string nom;
-
-			public string numero;
-		}
-
-		public enum Langue_choisie
-		{
-			langue_francais,
-			langue_anglais,
-			langue_allemand
 		}
 	}
 }

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using UsbHid;
-using UsbHid.Usb;
-using UsbHid.Usb.Hid;
 namespace Zennezo.Forms
 {
     public partial class FrmMain : Form
@@ -368,6 +366,7 @@ namespace Zennezo.Forms
             this.Tb_erreur.Name = "Tb_erreur";
             this.Tb_erreur.Size = new System.Drawing.Size(200, 20);
             this.Tb_erreur.TabIndex = 370;
+            this.Tb_erreur.TextChanged += new System.EventHandler(this.Tb_erreur_TextChanged);
             // 
             // lbl_mess_erreur
             // 
@@ -819,6 +818,7 @@ namespace Zennezo.Forms
             this.Tb_out2_off.Name = "Tb_out2_off";
             this.Tb_out2_off.Size = new System.Drawing.Size(200, 20);
             this.Tb_out2_off.TabIndex = 316;
+            this.Tb_out2_off.TextChanged += new System.EventHandler(this.Tb_out2_off_TextChanged);
             // 
             // lbl_mess_out2_off
             // 
@@ -835,6 +835,7 @@ namespace Zennezo.Forms
             this.Tb_out2_on.Name = "Tb_out2_on";
             this.Tb_out2_on.Size = new System.Drawing.Size(200, 20);
             this.Tb_out2_on.TabIndex = 314;
+            this.Tb_out2_on.TextChanged += new System.EventHandler(this.Tb_out2_on_TextChanged);
             // 
             // lbl_mess_out2_on
             // 
@@ -851,6 +852,7 @@ namespace Zennezo.Forms
             this.Tb_out1_off.Name = "Tb_out1_off";
             this.Tb_out1_off.Size = new System.Drawing.Size(200, 20);
             this.Tb_out1_off.TabIndex = 312;
+            this.Tb_out1_off.TextChanged += new System.EventHandler(this.Tb_out1_off_TextChanged);
             // 
             // lbl_mess_out1_off
             // 
@@ -867,6 +869,7 @@ namespace Zennezo.Forms
             this.Tb_out1_on.Name = "Tb_out1_on";
             this.Tb_out1_on.Size = new System.Drawing.Size(200, 20);
             this.Tb_out1_on.TabIndex = 310;
+            this.Tb_out1_on.TextChanged += new System.EventHandler(this.Tb_out1_on_TextChanged);
             // 
             // lbl_mess_out1_on
             // 
@@ -883,6 +886,7 @@ namespace Zennezo.Forms
             this.Tb_alarm2_off.Name = "Tb_alarm2_off";
             this.Tb_alarm2_off.Size = new System.Drawing.Size(200, 20);
             this.Tb_alarm2_off.TabIndex = 308;
+            this.Tb_alarm2_off.TextChanged += new System.EventHandler(this.Tb_alarm2_off_TextChanged);
             // 
             // lbl_mess_alarm2_off
             // 
@@ -899,6 +903,7 @@ namespace Zennezo.Forms
             this.Tb_alarm2_on.Name = "Tb_alarm2_on";
             this.Tb_alarm2_on.Size = new System.Drawing.Size(200, 20);
             this.Tb_alarm2_on.TabIndex = 306;
+            this.Tb_alarm2_on.TextChanged += new System.EventHandler(this.Tb_alarm2_on_TextChanged);
             // 
             // lbl_mess_alarm2_on
             // 
@@ -915,6 +920,7 @@ namespace Zennezo.Forms
             this.Tb_alarm1_off.Name = "Tb_alarm1_off";
             this.Tb_alarm1_off.Size = new System.Drawing.Size(200, 20);
             this.Tb_alarm1_off.TabIndex = 304;
+            this.Tb_alarm1_off.TextChanged += new System.EventHandler(this.Tb_alarm1_off_TextChanged);
             // 
             // lbl_mess_alarm1_off
             // 
@@ -931,6 +937,7 @@ namespace Zennezo.Forms
             this.Tb_alarm1_on.Name = "Tb_alarm1_on";
             this.Tb_alarm1_on.Size = new System.Drawing.Size(200, 20);
             this.Tb_alarm1_on.TabIndex = 302;
+            this.Tb_alarm1_on.TextChanged += new System.EventHandler(this.Tb_alarm1_on_TextChanged);
             // 
             // lbl_mess_alarm1_on
             // 
@@ -947,6 +954,7 @@ namespace Zennezo.Forms
             this.Tb_clavier_off.Name = "Tb_clavier_off";
             this.Tb_clavier_off.Size = new System.Drawing.Size(200, 20);
             this.Tb_clavier_off.TabIndex = 300;
+            this.Tb_clavier_off.TextChanged += new System.EventHandler(this.Tb_clavier_off_TextChanged);
             // 
             // lbl_mess_clavier_off
             // 
@@ -963,6 +971,7 @@ namespace Zennezo.Forms
             this.Tb_clavier_on.Name = "Tb_clavier_on";
             this.Tb_clavier_on.Size = new System.Drawing.Size(200, 20);
             this.Tb_clavier_on.TabIndex = 298;
+            this.Tb_clavier_on.TextChanged += new System.EventHandler(this.Tb_clavier_on_TextChanged);
             // 
             // lbl_mess_clavier_on
             // 
@@ -1774,6 +1783,7 @@ namespace Zennezo.Forms
             this.Cb_alhum6.TabIndex = 397;
             this.Cb_alhum6.Text = "6";
             this.Cb_alhum6.UseVisualStyleBackColor = true;
+            this.Cb_alhum6.CheckedChanged += new System.EventHandler(this.Cb_alhum6_CheckedChanged);
             // 
             // Cb_alhum5
             // 
@@ -1784,6 +1794,7 @@ namespace Zennezo.Forms
             this.Cb_alhum5.TabIndex = 396;
             this.Cb_alhum5.Text = "5";
             this.Cb_alhum5.UseVisualStyleBackColor = true;
+            this.Cb_alhum5.CheckedChanged += new System.EventHandler(this.Cb_alhum5_CheckedChanged);
             // 
             // Cb_alhum4
             // 
