@@ -115,6 +115,7 @@ namespace Zennezo.Tests
                 Assert.True(form.op_SaltPrepaid.Checked);
                 Assert.Equal("SALT.", form.sim[147].nom);
                 Assert.Equal(12, module.Control<NumericUpDown>("Nud_temp").Value);
+                Assert.Equal(85, module.Control<NumericUpDown>("Nud_hum").Value);
                 Assert.Equal(2, module.Control<NumericUpDown>("Nud_al1_delay_mn").Value);
                 Assert.Equal(5, module.Control<NumericUpDown>("Nud_al1_delay_s").Value);
             }
