@@ -57,13 +57,19 @@ namespace Zennezo.Forms
             if (sim[23].numero.Contains("5")) Cb_alarm2_5.CheckState = System.Windows.Forms.CheckState.Checked; else Cb_alarm2_5.CheckState = System.Windows.Forms.CheckState.Unchecked;
             if (sim[23].numero.Contains("6")) Cb_alarm2_6.CheckState = System.Windows.Forms.CheckState.Checked; else Cb_alarm2_6.CheckState = System.Windows.Forms.CheckState.Unchecked;
 			
-            // A number containing "0000" is read as an unset entry: only the first contact is
-            // checked, and the entry's name is set so the phonebook slot gets a name. The other
-            // five checkboxes keep whatever state they had before this call.
+            // A number containing "0000" is read as an unset entry: it becomes "01", so only the
+            // first contact is checked, and the entry's name is set so the phonebook slot gets a
+            // name.
             if (sim[26].numero.Contains("0000"))
             {
+				sim[26].numero = "01";
 				Cb_altemp1.CheckState = System.Windows.Forms.CheckState.Checked;
 				sim[26].nom = "ALARM TEMP NB";
+				Cb_altemp2.CheckState = System.Windows.Forms.CheckState.Unchecked;
+				Cb_altemp3.CheckState = System.Windows.Forms.CheckState.Unchecked;
+				Cb_altemp4.CheckState = System.Windows.Forms.CheckState.Unchecked;
+				Cb_altemp5.CheckState = System.Windows.Forms.CheckState.Unchecked;
+				Cb_altemp6.CheckState = System.Windows.Forms.CheckState.Unchecked;
             }
 		    else
             {
@@ -79,8 +85,14 @@ namespace Zennezo.Forms
             // and the entry is given its name.
             if (sim[27].numero.Contains("0000"))
             {
+				sim[27].numero = "01";
 				Cb_alhum1.CheckState = System.Windows.Forms.CheckState.Checked;
 				sim[27].nom = "ALARM HUM NB";
+				Cb_alhum2.CheckState = System.Windows.Forms.CheckState.Unchecked;
+				Cb_alhum3.CheckState = System.Windows.Forms.CheckState.Unchecked;
+				Cb_alhum4.CheckState = System.Windows.Forms.CheckState.Unchecked;
+				Cb_alhum5.CheckState = System.Windows.Forms.CheckState.Unchecked;
+				Cb_alhum6.CheckState = System.Windows.Forms.CheckState.Unchecked;
             }
 		    else
             {
@@ -239,10 +251,11 @@ namespace Zennezo.Forms
                 
             if(sim[76].numero.Equals("1")){if(Cb_alarm1_off.Checked){Cb_alarm1_on.CheckState =            System.Windows.Forms.CheckState.Checked;}}
                 else{if(Cb_alarm1_on.Checked){Cb_alarm1_off.CheckState =            System.Windows.Forms.CheckState.Checked;}}
-            // The inverted and delayed flags are only ever set here, never cleared. A box that was
-            // already checked stays checked even if the entry is no longer "1".
+            // The inverted and delayed boxes are checked for a "1" and cleared otherwise.
             if(sim[72].numero.Equals("1")){if(!Cb_alarm1_inversed.Checked){Cb_alarm1_inversed.CheckState =            System.Windows.Forms.CheckState.Checked;}}
+                else{if(Cb_alarm1_inversed.Checked){Cb_alarm1_inversed.CheckState =            System.Windows.Forms.CheckState.Unchecked;}}
             if(sim[73].numero.Equals("1")){if(!Cb_alarm1_delayed.Checked){Cb_alarm1_delayed.CheckState =            System.Windows.Forms.CheckState.Checked;}}
+                else{if(Cb_alarm1_delayed.Checked){Cb_alarm1_delayed.CheckState =            System.Windows.Forms.CheckState.Unchecked;}}
             // The delay is stored as total seconds and split into minutes and seconds, e.g. 125
             // becomes 2 min 5 s. A non-numeric entry makes Convert.ToInt32 throw, and a minute
             // count above the control's Maximum throws when it is assigned.
@@ -254,7 +267,9 @@ namespace Zennezo.Forms
                 else{if(Cb_alarm2_on.Checked){Cb_alarm2_off.CheckState =            System.Windows.Forms.CheckState.Checked;}}
                 
             if(sim[78].numero.Equals("1")){if(!Cb_alarm2_inversed.Checked){Cb_alarm2_inversed.CheckState =            System.Windows.Forms.CheckState.Checked;}}
+                else{if(Cb_alarm2_inversed.Checked){Cb_alarm2_inversed.CheckState =            System.Windows.Forms.CheckState.Unchecked;}}
             if(sim[79].numero.Equals("1")){if(!Cb_alarm2_delayed.Checked){Cb_alarm2_delayed.CheckState =            System.Windows.Forms.CheckState.Checked;}}
+                else{if(Cb_alarm2_delayed.Checked){Cb_alarm2_delayed.CheckState =            System.Windows.Forms.CheckState.Unchecked;}}
             // Same split as input 1, e.g. 90 seconds gives 1 min 30 s.
             delay_seconde_prov = System.Convert.ToInt32(sim[80].numero)%60;
             Nud_al2_delay_mn.Value = System.Convert.ToInt32(sim[80].numero)/60;

@@ -59,18 +59,14 @@ namespace Zennezo.Forms
         {
             if (Tb_adresse.Text.Length > 0)
             {
-                // The last character is read through a one-character substring, so the box must
-                // hold at least one character. The length test above guarantees this.
-                char c = Convert.ToChar(Tb_adresse.Text.Substring(Tb_adresse.Text.Length - 1, 1));
-                // Only the last character is tested, so each keystroke is checked as it arrives.
-                // Accepted characters run from 32 (space) to 122 ('z'), with the double quote
-                // excluded. Anything below space, or '{' and above, is rejected.
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                string str_tempbuff = new string(Tb_adresse.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
+                // Every character is tested, so a key typed inside the text or a pasted text is
+                // checked too. Accepted characters run from 32 (space) to 122 ('z'), with the
+                // double quote excluded. Anything below space, or '{' and above, is rejected.
+                if (str_tempbuff.Length < Tb_adresse.Text.Length)
                 {
-                    string str_tempbuff = Tb_adresse.Text.Substring(0, Tb_adresse.Text.Length - 1);
-
-                    // Assigning Text raises this handler again. On that pass the new last
-                    // character has already been accepted, so the trim is not repeated.
+                    // Assigning Text raises this handler again. On that pass every character has
+                    // already been accepted, so the trim is not repeated.
                     Tb_adresse.Text = str_tempbuff;
                     // Setting Text puts the caret at the start, so it is moved back to the end.
                     // Typing then carries on where the user left off.
@@ -99,20 +95,18 @@ namespace Zennezo.Forms
         {
             if (Tb_nom1.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_nom1.Text.Substring(Tb_nom1.Text.Length - 1, 1));
+                String S = new String(Tb_nom1.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
 
                 // The name box accepts the same characters as the address: 32 to 122 except the
                 // double quote.
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                if (S.Length < Tb_nom1.Text.Length)
                 {
-                    String S = Tb_nom1.Text.Substring(0, Tb_nom1.Text.Length - 1);
-
                     Tb_nom1.Text = S;
                     Tb_nom1.Select(Tb_nom1.Text.Length, 0);
                 }
 
                 // This is checked again because the trim above may have emptied the box. That
-                // happens when the only character typed was rejected.
+                // happens when every character typed was rejected.
                 if (Tb_nom1.Text.Length > 0)
                 {
                     // Contact 1's name is stored in sim[5]. Contacts 2 to 6 follow in sim[6] to
@@ -121,11 +115,14 @@ namespace Zennezo.Forms
                 }
                 else
                 {
-                    // The empty-name marker is written only on the path where a rejected character
-                    // left the box empty. When the box is cleared by deleting, the outer test
-                    // fails and sim[5].nom keeps its last value.
+                    // The empty-name marker is written here when a rejected character left the box
+                    // empty, and below when the box is cleared by deleting.
                     sim[5].nom = "@@@@@@@@@@";
                 }
+            }
+            else
+            {
+                sim[5].nom = "@@@@@@@@@@";
             }
             // This runs on every edit, including an empty box, so the contact's notification boxes
             // always follow the current name.
@@ -136,14 +133,12 @@ namespace Zennezo.Forms
         {
             if (Tb_numero1.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_numero1.Text.Substring(Tb_numero1.Text.Length - 1, 1));
+                String S = new String(Tb_numero1.Text.Where(c => (c >= 48) && (c <= 57)).ToArray());
 
-                // Phone number boxes accept only the digits '0' to '9' (48 to 57). Any other last
+                // Phone number boxes accept only the digits '0' to '9' (48 to 57). Any other
                 // character is removed.
-                if ((c < 48) || (c > 57))
+                if (S.Length < Tb_numero1.Text.Length)
                 {
-                    String S = Tb_numero1.Text.Substring(0, Tb_numero1.Text.Length - 1);
-
                     Tb_numero1.Text = S;
                     Tb_numero1.Select(Tb_numero1.Text.Length, 0);
                 }
@@ -155,11 +150,14 @@ namespace Zennezo.Forms
                 }
                 else
                 {
-                    // The empty-number marker is written only when a rejected character left the
-                    // box empty. When the box is cleared by deleting, sim[5].numero keeps its
-                    // previous value.
+                    // The empty-number marker is written here when a rejected character left the
+                    // box empty, and below when the box is cleared by deleting.
                     sim[5].numero = "9999999999";
                 }
+            }
+            else
+            {
+                sim[5].numero = "9999999999";
             }
             // The notification boxes for contact 1 are refreshed after every edit to the number.
             Dest1_checkboxes_update();
@@ -169,12 +167,10 @@ namespace Zennezo.Forms
         {
             if (Tb_nom2.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_nom2.Text.Substring(Tb_nom2.Text.Length - 1, 1));
+                String S = new String(Tb_nom2.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
 
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                if (S.Length < Tb_nom2.Text.Length)
                 {
-                    String S = Tb_nom2.Text.Substring(0, Tb_nom2.Text.Length - 1);
-
                     Tb_nom2.Text = S;
                     Tb_nom2.Select(Tb_nom2.Text.Length, 0);
                 }
@@ -189,6 +185,10 @@ namespace Zennezo.Forms
                     sim[6].nom = "@@@@@@@@@@";
                 }
             }
+            else
+            {
+                sim[6].nom = "@@@@@@@@@@";
+            }
             Dest2_checkboxes_update();
         }
 
@@ -196,12 +196,10 @@ namespace Zennezo.Forms
         {
             if (Tb_numero2.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_numero2.Text.Substring(Tb_numero2.Text.Length - 1, 1));
+                String S = new String(Tb_numero2.Text.Where(c => (c >= 48) && (c <= 57)).ToArray());
 
-                if ((c < 48) || (c > 57))
+                if (S.Length < Tb_numero2.Text.Length)
                 {
-                    String S = Tb_numero2.Text.Substring(0, Tb_numero2.Text.Length - 1);
-
                     Tb_numero2.Text = S;
                     Tb_numero2.Select(Tb_numero2.Text.Length, 0);
                 }
@@ -216,6 +214,10 @@ namespace Zennezo.Forms
                     sim[6].numero = "9999999999";
                 }
             }
+            else
+            {
+                sim[6].numero = "9999999999";
+            }
             Dest2_checkboxes_update();
         }
 
@@ -223,12 +225,10 @@ namespace Zennezo.Forms
         {
             if (Tb_nom3.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_nom3.Text.Substring(Tb_nom3.Text.Length - 1, 1));
+                String S = new String(Tb_nom3.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
 
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                if (S.Length < Tb_nom3.Text.Length)
                 {
-                    String S = Tb_nom3.Text.Substring(0, Tb_nom3.Text.Length - 1);
-
                     Tb_nom3.Text = S;
                     Tb_nom3.Select(Tb_nom3.Text.Length, 0);
                 }
@@ -243,6 +243,10 @@ namespace Zennezo.Forms
                     sim[7].nom = "@@@@@@@@@@";
                 }
             }
+            else
+            {
+                sim[7].nom = "@@@@@@@@@@";
+            }
             Dest3_checkboxes_update();
         }
 
@@ -250,12 +254,10 @@ namespace Zennezo.Forms
         {
             if (Tb_numero3.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_numero3.Text.Substring(Tb_numero3.Text.Length - 1, 1));
+                String S = new String(Tb_numero3.Text.Where(c => (c >= 48) && (c <= 57)).ToArray());
 
-                if ((c < 48) || (c > 57))
+                if (S.Length < Tb_numero3.Text.Length)
                 {
-                    String S = Tb_numero3.Text.Substring(0, Tb_numero3.Text.Length - 1);
-
                     Tb_numero3.Text = S;
                     Tb_numero3.Select(Tb_numero3.Text.Length, 0);
                 }
@@ -270,6 +272,10 @@ namespace Zennezo.Forms
                     sim[7].numero = "9999999999";
                 }
             }
+            else
+            {
+                sim[7].numero = "9999999999";
+            }
             Dest3_checkboxes_update();
         }
 
@@ -277,12 +283,10 @@ namespace Zennezo.Forms
         {
             if (Tb_nom4.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_nom4.Text.Substring(Tb_nom4.Text.Length - 1, 1));
+                String S = new String(Tb_nom4.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
 
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                if (S.Length < Tb_nom4.Text.Length)
                 {
-                    String S = Tb_nom4.Text.Substring(0, Tb_nom4.Text.Length - 1);
-
                     Tb_nom4.Text = S;
                     Tb_nom4.Select(Tb_nom4.Text.Length, 0);
                 }
@@ -297,6 +301,10 @@ namespace Zennezo.Forms
                     sim[8].nom = "@@@@@@@@@@";
                 }
             }
+            else
+            {
+                sim[8].nom = "@@@@@@@@@@";
+            }
             Dest4_checkboxes_update();
         }
 
@@ -304,12 +312,10 @@ namespace Zennezo.Forms
         {
             if (Tb_numero4.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_numero4.Text.Substring(Tb_numero4.Text.Length - 1, 1));
+                String S = new String(Tb_numero4.Text.Where(c => (c >= 48) && (c <= 57)).ToArray());
 
-                if ((c < 48) || (c > 57))
+                if (S.Length < Tb_numero4.Text.Length)
                 {
-                    String S = Tb_numero4.Text.Substring(0, Tb_numero4.Text.Length - 1);
-
                     Tb_numero4.Text = S;
                     Tb_numero4.Select(Tb_numero4.Text.Length, 0);
                 }
@@ -324,6 +330,10 @@ namespace Zennezo.Forms
                     sim[8].numero = "9999999999";
                 }
             }
+            else
+            {
+                sim[8].numero = "9999999999";
+            }
             Dest4_checkboxes_update();
         }
 
@@ -331,12 +341,10 @@ namespace Zennezo.Forms
         {
             if (Tb_nom5.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_nom5.Text.Substring(Tb_nom5.Text.Length - 1, 1));
+                String S = new String(Tb_nom5.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
 
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                if (S.Length < Tb_nom5.Text.Length)
                 {
-                    String S = Tb_nom5.Text.Substring(0, Tb_nom5.Text.Length - 1);
-
                     Tb_nom5.Text = S;
                     Tb_nom5.Select(Tb_nom5.Text.Length, 0);
                 }
@@ -351,6 +359,10 @@ namespace Zennezo.Forms
                     sim[9].nom = "@@@@@@@@@@";
                 }
             }
+            else
+            {
+                sim[9].nom = "@@@@@@@@@@";
+            }
             Dest5_checkboxes_update();
         }
 
@@ -358,12 +370,10 @@ namespace Zennezo.Forms
         {
             if (Tb_numero5.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_numero5.Text.Substring(Tb_numero5.Text.Length - 1, 1));
+                String S = new String(Tb_numero5.Text.Where(c => (c >= 48) && (c <= 57)).ToArray());
 
-                if ((c < 48) || (c > 57))
+                if (S.Length < Tb_numero5.Text.Length)
                 {
-                    String S = Tb_numero5.Text.Substring(0, Tb_numero5.Text.Length - 1);
-
                     Tb_numero5.Text = S;
                     Tb_numero5.Select(Tb_numero5.Text.Length, 0);
                 }
@@ -378,6 +388,10 @@ namespace Zennezo.Forms
                     sim[9].numero = "9999999999";
                 }
             }
+            else
+            {
+                sim[9].numero = "9999999999";
+            }
             Dest5_checkboxes_update();
         }
 
@@ -385,12 +399,10 @@ namespace Zennezo.Forms
         {
             if (Tb_nom6.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_nom6.Text.Substring(Tb_nom6.Text.Length - 1, 1));
+                String S = new String(Tb_nom6.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
 
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                if (S.Length < Tb_nom6.Text.Length)
                 {
-                    String S = Tb_nom6.Text.Substring(0, Tb_nom6.Text.Length - 1);
-
                     Tb_nom6.Text = S;
                     Tb_nom6.Select(Tb_nom6.Text.Length, 0);
                 }
@@ -405,6 +417,10 @@ namespace Zennezo.Forms
                     sim[10].nom = "@@@@@@@@@@";
                 }
             }
+            else
+            {
+                sim[10].nom = "@@@@@@@@@@";
+            }
             Dest6_checkboxes_update();
         }
 
@@ -412,12 +428,10 @@ namespace Zennezo.Forms
         {
             if (Tb_numero6.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_numero6.Text.Substring(Tb_numero6.Text.Length - 1, 1));
+                String S = new String(Tb_numero6.Text.Where(c => (c >= 48) && (c <= 57)).ToArray());
 
-                if ((c < 48) || (c > 57))
+                if (S.Length < Tb_numero6.Text.Length)
                 {
-                    String S = Tb_numero6.Text.Substring(0, Tb_numero6.Text.Length - 1);
-
                     Tb_numero6.Text = S;
                     Tb_numero6.Select(Tb_numero6.Text.Length, 0);
                 }
@@ -431,6 +445,10 @@ namespace Zennezo.Forms
                 {
                     sim[10].numero = "9999999999";
                 }
+            }
+            else
+            {
+                sim[10].numero = "9999999999";
             }
             Dest6_checkboxes_update();
         }
@@ -1333,13 +1351,11 @@ namespace Zennezo.Forms
         {
             if (Tb_alarm1.Text.Length > 0)
             {
-                // The alarm text is filtered one keystroke at a time, like the address.
-                char c = Convert.ToChar(Tb_alarm1.Text.Substring(Tb_alarm1.Text.Length - 1, 1));
+                // The alarm text is filtered like the address.
+                string str_tempbuff = new string(Tb_alarm1.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
                 // The end-of-alarm text uses the same character range as the other text boxes.
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                if (str_tempbuff.Length < Tb_alarm1.Text.Length)
                 {
-                    string str_tempbuff = Tb_alarm1.Text.Substring(0, Tb_alarm1.Text.Length - 1);
-
                     Tb_alarm1.Text = str_tempbuff;
                     // The caret is moved back to the end after the text is reassigned.
                     Tb_alarm1.Select(Tb_alarm1.Text.Length, 0);
@@ -1363,13 +1379,10 @@ namespace Zennezo.Forms
         {
             if (Tb_end_alarm1.Text.Length > 0)
             {
-                // Only the newest character is checked. Setting Text below raises this handler
-                // once more.
-                char c = Convert.ToChar(Tb_end_alarm1.Text.Substring(Tb_end_alarm1.Text.Length - 1, 1));
-                if (((c < 32) || (c > 122)) || (c == '"'))
+                // Setting Text below raises this handler once more.
+                string str_tempbuff = new string(Tb_end_alarm1.Text.Where(c => (c >= 32) && (c <= 122) && (c != '"')).ToArray());
+                if (str_tempbuff.Length < Tb_end_alarm1.Text.Length)
                 {
-                    string str_tempbuff = Tb_end_alarm1.Text.Substring(0, Tb_end_alarm1.Text.Length - 1);
-
                     Tb_end_alarm1.Text = str_tempbuff;
                     // The caret is moved back to the end after the trim.
                     Tb_end_alarm1.Select(Tb_end_alarm1.Text.Length, 0);

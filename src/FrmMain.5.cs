@@ -8,23 +8,20 @@ namespace Zennezo.Forms
     public partial class FrmMain : Form
     {
         /// <summary>
-        /// Only the last character typed is checked, and it is removed if it is below 32, above 122
-        /// or a double quote. Setting Text raises this handler again, and that second pass checks
-        /// the new last character. The message is split across two phonebook entries, 42 and 43.
+        /// Every character below 32, above 122 or a double quote is removed, wherever it was typed
+        /// or pasted. Setting Text raises this handler again, and that second pass finds nothing
+        /// more to remove. The message is split across two phonebook entries, 42 and 43.
         /// </summary>
         private void Tb_alarm2_TextChanged(object sender, EventArgs e)
         {
             if (Tb_alarm2.Text.Length > 0)
             {
-                // The last character is read as a one-character substring, so this runs only when
-                // the text is not empty.
-                char lastc = System.Convert.ToChar(Tb_alarm2.Text.Substring(Tb_alarm2.Text.Length - 1, 1));
+                string s = new string(Tb_alarm2.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
                 // Double quotes are refused because phonebook answers are parsed by their quote
                 // marks. A quote inside a name would shift every field read after it.
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_alarm2.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_alarm2.Text.Substring(0, Tb_alarm2.Text.Length - 1);
                     Tb_alarm2.Text = s;
                     // Setting Text puts the caret back at the start, so it is moved to the end to
                     // let typing continue.
@@ -52,11 +49,10 @@ namespace Zennezo.Forms
         {
             if (Tb_end_alarm2.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_end_alarm2.Text.Substring(Tb_end_alarm2.Text.Length - 1, 1));
+                string s = new string(Tb_end_alarm2.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_end_alarm2.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_end_alarm2.Text.Substring(0, Tb_end_alarm2.Text.Length - 1);
                     Tb_end_alarm2.Text = s;
                     Tb_end_alarm2.Select(Tb_end_alarm2.Text.Length, 0);
                 }
@@ -76,11 +72,10 @@ namespace Zennezo.Forms
         {
             if (Tb_powerfail.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_powerfail.Text.Substring(Tb_powerfail.Text.Length - 1, 1));
+                string s = new string(Tb_powerfail.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_powerfail.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_powerfail.Text.Substring(0, Tb_powerfail.Text.Length - 1);
                     Tb_powerfail.Text = s;
                     Tb_powerfail.Select(Tb_powerfail.Text.Length, 0);
                 }
@@ -100,11 +95,10 @@ namespace Zennezo.Forms
         {
             if (Tb_powerok.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_powerok.Text.Substring(Tb_powerok.Text.Length - 1, 1));
+                string s = new string(Tb_powerok.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_powerok.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_powerok.Text.Substring(0, Tb_powerok.Text.Length - 1);
                     Tb_powerok.Text = s;
                     Tb_powerok.Select(Tb_powerok.Text.Length, 0);
                 }
@@ -124,11 +118,10 @@ namespace Zennezo.Forms
         {
             if (Tb_low_bat.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_low_bat.Text.Substring(Tb_low_bat.Text.Length - 1, 1));
+                string s = new string(Tb_low_bat.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_low_bat.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_low_bat.Text.Substring(0, Tb_low_bat.Text.Length - 1);
                     Tb_low_bat.Text = s;
                     Tb_low_bat.Select(Tb_low_bat.Text.Length, 0);
                 }
@@ -148,11 +141,10 @@ namespace Zennezo.Forms
         {
             if (Tb_bat_ok.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_bat_ok.Text.Substring(Tb_bat_ok.Text.Length - 1, 1));
+                string s = new string(Tb_bat_ok.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_bat_ok.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_bat_ok.Text.Substring(0, Tb_bat_ok.Text.Length - 1);
                     Tb_bat_ok.Text = s;
                     Tb_bat_ok.Select(Tb_bat_ok.Text.Length, 0);
                 }
@@ -172,11 +164,10 @@ namespace Zennezo.Forms
         {
             if (Tb_6months.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_6months.Text.Substring(Tb_6months.Text.Length - 1, 1));
+                string s = new string(Tb_6months.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_6months.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_6months.Text.Substring(0, Tb_6months.Text.Length - 1);
                     Tb_6months.Text = s;
                     Tb_6months.Select(Tb_6months.Text.Length, 0);
                 }
@@ -196,11 +187,10 @@ namespace Zennezo.Forms
         {
             if (Tb_add_units.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_add_units.Text.Substring(Tb_add_units.Text.Length - 1, 1));
+                string s = new string(Tb_add_units.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_add_units.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_add_units.Text.Substring(0, Tb_add_units.Text.Length - 1);
                     Tb_add_units.Text = s;
                     Tb_add_units.Select(Tb_add_units.Text.Length, 0);
                 }
@@ -220,11 +210,10 @@ namespace Zennezo.Forms
         {
             if (Tb_altemp.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_altemp.Text.Substring(Tb_altemp.Text.Length - 1, 1));
+                string s = new string(Tb_altemp.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_altemp.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_altemp.Text.Substring(0, Tb_altemp.Text.Length - 1);
                     Tb_altemp.Text = s;
                     Tb_altemp.Select(Tb_altemp.Text.Length, 0);
                 }
@@ -245,11 +234,10 @@ namespace Zennezo.Forms
         {
             if (Tb_end_altemp.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_end_altemp.Text.Substring(Tb_end_altemp.Text.Length - 1, 1));
+                string s = new string(Tb_end_altemp.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_end_altemp.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_end_altemp.Text.Substring(0, Tb_end_altemp.Text.Length - 1);
                     Tb_end_altemp.Text = s;
                     Tb_end_altemp.Select(Tb_end_altemp.Text.Length, 0);
                 }
@@ -269,11 +257,10 @@ namespace Zennezo.Forms
         {
             if (Tb_alhum.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_alhum.Text.Substring(Tb_alhum.Text.Length - 1, 1));
+                string s = new string(Tb_alhum.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_alhum.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_alhum.Text.Substring(0, Tb_alhum.Text.Length - 1);
                     Tb_alhum.Text = s;
                     Tb_alhum.Select(Tb_alhum.Text.Length, 0);
                 }
@@ -293,11 +280,10 @@ namespace Zennezo.Forms
         {
             if (Tb_end_alhum.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(Tb_end_alhum.Text.Substring(Tb_end_alhum.Text.Length - 1, 1));
+                string s = new string(Tb_end_alhum.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < Tb_end_alhum.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = Tb_end_alhum.Text.Substring(0, Tb_end_alhum.Text.Length - 1);
                     Tb_end_alhum.Text = s;
                     Tb_end_alhum.Select(Tb_end_alhum.Text.Length, 0);
                 }
@@ -318,11 +304,10 @@ namespace Zennezo.Forms
         {
             if (tb.Text.Length > 0)
             {
-                char lastc = System.Convert.ToChar(tb.Text.Substring(tb.Text.Length - 1, 1));
+                string s = new string(tb.Text.Where(c => (c >= 32) && (c <= 122) && (c != 34)).ToArray());
 
-                if ((lastc < 32) || (lastc > 122) || (lastc == 34)) // ASCII min=32, max=122, " =34
+                if (s.Length < tb.Text.Length) // ASCII min=32, max=122, " =34
                 {
-                    string s = tb.Text.Substring(0, tb.Text.Length - 1);
                     tb.Text = s;
                     tb.Select(tb.Text.Length, 0);
                 }
@@ -1160,22 +1145,25 @@ namespace Zennezo.Forms
                 case TypeMegaprocessus.SimRead:
                     if (attente_reponse_du_modem)
                     {
-                        // The answer must contain both the echo for this index and the final OK,
+                        // The answer ends with the final OK, or with error 22 for an empty entry,
                         // so a partial answer keeps the read timer running.
-                        if (from_modem_rx_array.Contains("+CPBR: "+System.Convert.ToString(ligne_int))
-                            && from_modem_rx_array.Contains("\r\nOK\r\n"))
-                        {                                                        
-                            // The line has the form +CPBR: i,"number",type,"name". The first
-                            // quoted field is the number and the second is the name. For example,
-                            // +CPBR: 5,"123",129,"abc" gives numero 123 and nom abc.
-                            pos_1erguillemets = from_modem_rx_array.IndexOf("\"", 0, from_modem_rx_array.Length);
-                            // Each search starts one character past the previous quote, with the
-                            // count reduced to stay inside the string.
-                            pos_2emeguillemets = from_modem_rx_array.IndexOf("\"", pos_1erguillemets + 1, from_modem_rx_array.Length - pos_1erguillemets - 1);
-                            sim[ligne_int].numero = from_modem_rx_array.Substring(pos_1erguillemets + 1, pos_2emeguillemets - pos_1erguillemets - 1);
-                            pos_3emeguillemets = from_modem_rx_array.IndexOf("\"", pos_2emeguillemets + 1, from_modem_rx_array.Length - pos_2emeguillemets - 1);
-                            pos_4emeguillemets = from_modem_rx_array.IndexOf("\"", pos_3emeguillemets + 1, from_modem_rx_array.Length - pos_3emeguillemets - 1);
-                            sim[ligne_int].nom = from_modem_rx_array.Substring(pos_3emeguillemets + 1, pos_4emeguillemets - pos_3emeguillemets - 1);
+                        if (from_modem_rx_array.Contains("\r\nOK\r\n") || from_modem_rx_array.Contains("+CME ERROR: 22\r\n"))
+                        {
+                            // An empty entry (error 22 or a bare OK) leaves sim[ligne_int] as it was.
+                            if (from_modem_rx_array.Contains("+CPBR: "+System.Convert.ToString(ligne_int)))
+                            {
+                                // The line has the form +CPBR: i,"number",type,"name". The first
+                                // quoted field is the number and the second is the name. For example,
+                                // +CPBR: 5,"123",129,"abc" gives numero 123 and nom abc.
+                                pos_1erguillemets = from_modem_rx_array.IndexOf("\"", 0, from_modem_rx_array.Length);
+                                // Each search starts one character past the previous quote, with the
+                                // count reduced to stay inside the string.
+                                pos_2emeguillemets = from_modem_rx_array.IndexOf("\"", pos_1erguillemets + 1, from_modem_rx_array.Length - pos_1erguillemets - 1);
+                                sim[ligne_int].numero = from_modem_rx_array.Substring(pos_1erguillemets + 1, pos_2emeguillemets - pos_1erguillemets - 1);
+                                pos_3emeguillemets = from_modem_rx_array.IndexOf("\"", pos_2emeguillemets + 1, from_modem_rx_array.Length - pos_2emeguillemets - 1);
+                                pos_4emeguillemets = from_modem_rx_array.IndexOf("\"", pos_3emeguillemets + 1, from_modem_rx_array.Length - pos_3emeguillemets - 1);
+                                sim[ligne_int].nom = from_modem_rx_array.Substring(pos_3emeguillemets + 1, pos_4emeguillemets - pos_3emeguillemets - 1);
+                            }
                             attente_reponse_du_modem = false;
                             tb_retour_to_be_cleared = true;
                             // Entry 150 is the last one read. Only then are the fields filled from

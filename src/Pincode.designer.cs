@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Zennezo.Forms
@@ -26,11 +27,9 @@ namespace Zennezo.Forms
         {
             if (Tb_pincode.Text.Length > 0)
             {
-                char c = Convert.ToChar(Tb_pincode.Text.Substring(Tb_pincode.Text.Length - 1, 1));
-                if (c < '0' || c > '9')
+                String s = new String(Tb_pincode.Text.Where(c => c >= '0' && c <= '9').ToArray());
+                if (s.Length < Tb_pincode.Text.Length)
                 {
-                    String s;
-                    s = Tb_pincode.Text.Substring(0, Tb_pincode.Text.Length - 1);
                     Tb_pincode.Text = s;
                     Tb_pincode.Select(Tb_pincode.Text.Length, 0);
                 }

@@ -85,6 +85,10 @@ namespace Zennezo.Tests
                 Assert.False(form.Cb_alarm1_3.Visible);
                 Assert.False(form.Cb_alarm1_3.Checked);
                 Assert.DoesNotContain("03", form.sim[22].numero);
+
+                // A name cleared by deleting marks the slot as empty.
+                form.Tb_nom3.Text = "";
+                Assert.Equal("@@@@@@@@@@", form.sim[7].nom);
             }
         }
 
@@ -135,6 +139,11 @@ namespace Zennezo.Tests
                 form.Tb_powerfail.Text = "";
                 Module.Type(form.Tb_powerfail, "Panne");
                 Assert.Equal("Pa", form.sim[30].nom);
+                Assert.Equal("nne", form.sim[31].nom);
+
+                // Pasted, a refused character inside the text is taken off too.
+                form.Tb_powerfail.Text = "Pan\"ne";
+                Assert.Equal("Panne", form.Tb_powerfail.Text);
                 Assert.Equal("nne", form.sim[31].nom);
             }
         }
@@ -214,6 +223,10 @@ namespace Zennezo.Tests
                 Assert.Equal("Paul", form.sim[6].nom);
                 Module.Type(form.Tb_numero2, "+41 79");
                 Assert.Equal("4179", form.Tb_numero2.Text);
+                form.Tb_nom2.Text = "Pa\"ul";
+                Assert.Equal("Paul", form.Tb_nom2.Text);
+                form.Tb_numero2.Text = "079 123";
+                Assert.Equal("079123", form.Tb_numero2.Text);
 
                 // A refused first key leaves the box empty and marks the slot as empty.
                 Module.Type(form.Tb_nom4, "\"");

@@ -98,15 +98,23 @@ namespace Zennezo.Tests
             {
                 sim[i - 1] = i + ",\"0000" + i + "\",129,\"Mem" + i + "\"";
             }
+            sim[4] = "5,\"0041790000000\",129,\"Contact\"";
             sim[6] = "7,\"0799876543\",129,\"Anna\"";
             sim[73] = "74,\"125\",129,\"AL1 DEL VAL\"";
             sim[92] = "93,\"0123456789\",129,\"12\"";
             sim[146] = "147,\"22803\",129,\"SALT.\"";
             sim[149] = "150,\"333111999\",129,\"ALREADY_WR\"";
+            // An empty slot: the modem answers +CME ERROR: 22.
+            sim[148] = "";
             using (Module module = new Module(sim))
             {
                 FrmMain form = module.Form;
                 module.AwaitInitChain();
+                // Set on the form before the read; slot 72 is not "1" and slot 26 is unset.
+                form.Cb_alarm1_inversed.Checked = true;
+                Module.Type(form.Tb_nom3, "Anna");
+                Module.Type(form.Tb_numero3, "079123456");
+                form.Cb_altemp3.Checked = true;
                 form.Bt_sim_read.PerformClick();
                 Assert.True(Module.Pump(() => form.Bt_sim_write.Visible && form.Bt_sim_read.Visible, 120), "the read did not end");
 
@@ -118,6 +126,9 @@ namespace Zennezo.Tests
                 Assert.Equal(85, module.Control<NumericUpDown>("Nud_hum").Value);
                 Assert.Equal(2, module.Control<NumericUpDown>("Nud_al1_delay_mn").Value);
                 Assert.Equal(5, module.Control<NumericUpDown>("Nud_al1_delay_s").Value);
+                Assert.False(form.Cb_alarm1_inversed.Checked);
+                Assert.False(form.Cb_altemp3.Checked);
+                Assert.Equal("01", form.sim[26].numero);
             }
         }
     }
