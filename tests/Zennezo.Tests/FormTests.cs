@@ -209,7 +209,7 @@ namespace Zennezo.Tests
         }
 
         [Fact]
-        public void Character_filters_take_off_a_refused_last_key()
+        public void Character_filters_take_off_refused_keys_and_pasted_characters()
         {
             using (Module module = new Module())
             {
