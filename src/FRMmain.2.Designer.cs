@@ -1,7 +1,0 @@
-namespace Zennezo.Forms
-{
-	using System.Windows.Forms;
-	public partial class FrmMain : Form
-{
-	}
-}
