@@ -741,7 +741,7 @@ namespace Zennezo.Forms
                             {
                                 // The PIN is asked for only once. If it was already entered,
                                 // neither timer is restarted and polling stops here.
-                                if (!DistPinCode.pin_code_entered)
+                                if (!PinCodeDialog.pin_code_entered)
                                 {
                                     modem_present = true;
                                     Timer1.Stop();

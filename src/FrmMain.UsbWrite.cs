@@ -23,8 +23,8 @@ namespace Zennezo.Forms
 
                         case TypeProcessus.EntrerPin:
                             {
-                                DistPinCode.pin_code_entered = false;
-                                DistPinCode.Show();
+                                PinCodeDialog.pin_code_entered = false;
+                                PinCodeDialog.Show();
                                 processus_en_cours = TypeProcessus.AttendrePin;
                                 prochaine_commande = TypeProcessus.AttendrePin;
                                 break;
@@ -32,7 +32,7 @@ namespace Zennezo.Forms
                         
                         case TypeProcessus.AttendrePin:
                             {
-                                if (DistPinCode.pin_code_entered == true)
+                                if (PinCodeDialog.pin_code_entered == true)
                                 {
                                     processus_en_cours = TypeProcessus.SendPinCode;
                                     prochaine_commande = TypeProcessus.SendPinCode;
@@ -44,10 +44,10 @@ namespace Zennezo.Forms
                             {
                                 if (attente_reponse_du_modem == false)
                                 {
-                                    sim[140].numero = DistPinCode.Tb_pincode.Text;
-                                    Tb_envoi.Text = ("AT+CPIN=\"" + DistPinCode.Tb_pincode.Text + "\"" + Convert.ToChar(13).ToString());
-                                    stringtosend = ("AT+CPIN=\"" + DistPinCode.Tb_pincode.Text + "\"" + Convert.ToChar(13).ToString());
-                                    sim[140].numero = DistPinCode.Tb_pincode.Text;
+                                    sim[140].numero = PinCodeDialog.Tb_pincode.Text;
+                                    Tb_envoi.Text = ("AT+CPIN=\"" + PinCodeDialog.Tb_pincode.Text + "\"" + Convert.ToChar(13).ToString());
+                                    stringtosend = ("AT+CPIN=\"" + PinCodeDialog.Tb_pincode.Text + "\"" + Convert.ToChar(13).ToString());
+                                    sim[140].numero = PinCodeDialog.Tb_pincode.Text;
                                     sim[140].nom = "PIN";
                                     USB.Classes.Messaging.CommandMessage command_cpin = new USB.Classes.Messaging.CommandMessage(Convert.ToByte(0xFD), System.Text.UTF8Encoding.ASCII.GetBytes(stringtosend));
                                     Device.SendMessage(command_cpin);

@@ -108,7 +108,7 @@ namespace Zennezo.Forms
 
 		public UsbHidDevice Device;
 
-		public Pincode DistPinCode = new Pincode();
+		public Pincode PinCodeDialog = new Pincode();
 
 		/// <summary>
 		/// The current high-level job. FrmMainLoad starts it at HardReset.

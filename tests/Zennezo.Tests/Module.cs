@@ -69,7 +69,7 @@ namespace Zennezo.Tests
 
         public void Dispose()
         {
-            Form.DistPinCode.Dispose();
+            Form.PinCodeDialog.Dispose();
             Form.Dispose();
             File.Delete(SimFile);
         }

@@ -50,7 +50,7 @@ namespace Zennezo.Tests
         {
             using (Module module = new Module("PIN 1234"))
             {
-                Pincode dialog = module.Form.DistPinCode;
+                Pincode dialog = module.Form.PinCodeDialog;
                 Assert.True(Module.Pump(() => dialog.Visible, 10), "no PIN dialog");
                 Module.Type(dialog.Tb_pincode, "0000");
                 dialog.Bt_pin_ok.PerformClick();
