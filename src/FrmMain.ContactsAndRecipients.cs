@@ -930,7 +930,7 @@ namespace Zennezo.Forms
             }
         }
 
-        private void Cb_power2_CheckedChanged_1(object sender, EventArgs e)
+        private void Cb_power2_CheckedChanged(object sender, EventArgs e)
         {
             if (Cb_power2.Checked == true)
             {
@@ -948,7 +948,7 @@ namespace Zennezo.Forms
             }
         }
 
-        private void Cb_power3_CheckedChanged_1(object sender, EventArgs e)
+        private void Cb_power3_CheckedChanged(object sender, EventArgs e)
         {
             if (Cb_power3.Checked == true)
             {
@@ -966,7 +966,7 @@ namespace Zennezo.Forms
             }
         }
 
-        private void Cb_power4_CheckedChanged_1(object sender, EventArgs e)
+        private void Cb_power4_CheckedChanged(object sender, EventArgs e)
         {
             if (Cb_power4.Checked == true)
             {
@@ -984,7 +984,7 @@ namespace Zennezo.Forms
             }
         }
 
-        private void Cb_power5_CheckedChanged_1(object sender, EventArgs e)
+        private void Cb_power5_CheckedChanged(object sender, EventArgs e)
         {
             if (Cb_power5.Checked == true)
             {
@@ -1002,7 +1002,7 @@ namespace Zennezo.Forms
             }
         }
 
-        private void Cb_power6_CheckedChanged_1(object sender, EventArgs e)
+        private void Cb_power6_CheckedChanged(object sender, EventArgs e)
         {
             if (Cb_power6.Checked == true)
             {

@@ -1319,7 +1319,7 @@ namespace Zennezo.Forms
             this.Cb_power6.TabIndex = 264;
             this.Cb_power6.Text = "6";
             this.Cb_power6.UseVisualStyleBackColor = true;
-            this.Cb_power6.CheckedChanged += new System.EventHandler(this.Cb_power6_CheckedChanged_1);
+            this.Cb_power6.CheckedChanged += new System.EventHandler(this.Cb_power6_CheckedChanged);
             // 
             // Cb_power5
             // 
@@ -1330,7 +1330,7 @@ namespace Zennezo.Forms
             this.Cb_power5.TabIndex = 263;
             this.Cb_power5.Text = "5";
             this.Cb_power5.UseVisualStyleBackColor = true;
-            this.Cb_power5.CheckedChanged += new System.EventHandler(this.Cb_power5_CheckedChanged_1);
+            this.Cb_power5.CheckedChanged += new System.EventHandler(this.Cb_power5_CheckedChanged);
             // 
             // Cb_power4
             // 
@@ -1341,7 +1341,7 @@ namespace Zennezo.Forms
             this.Cb_power4.TabIndex = 262;
             this.Cb_power4.Text = "4";
             this.Cb_power4.UseVisualStyleBackColor = true;
-            this.Cb_power4.CheckedChanged += new System.EventHandler(this.Cb_power4_CheckedChanged_1);
+            this.Cb_power4.CheckedChanged += new System.EventHandler(this.Cb_power4_CheckedChanged);
             // 
             // Cb_power3
             // 
@@ -1352,7 +1352,7 @@ namespace Zennezo.Forms
             this.Cb_power3.TabIndex = 261;
             this.Cb_power3.Text = "3";
             this.Cb_power3.UseVisualStyleBackColor = true;
-            this.Cb_power3.CheckedChanged += new System.EventHandler(this.Cb_power3_CheckedChanged_1);
+            this.Cb_power3.CheckedChanged += new System.EventHandler(this.Cb_power3_CheckedChanged);
             // 
             // Cb_power2
             // 
@@ -1363,7 +1363,7 @@ namespace Zennezo.Forms
             this.Cb_power2.TabIndex = 260;
             this.Cb_power2.Text = "2";
             this.Cb_power2.UseVisualStyleBackColor = true;
-            this.Cb_power2.CheckedChanged += new System.EventHandler(this.Cb_power2_CheckedChanged_1);
+            this.Cb_power2.CheckedChanged += new System.EventHandler(this.Cb_power2_CheckedChanged);
             // 
             // Cb_power1
             // 
