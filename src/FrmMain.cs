@@ -681,9 +681,9 @@ namespace Zennezo.Forms
 		{
 			for (uint i = 1U; i <= sim_card_already_written_sim_mem; i++)
 			{
-				sim[(int)i].nom = "Mem" + Convert.ToString(i);
+				sim[i].nom = "Mem" + Convert.ToString(i);
 				// Zero-padded placeholder numbers. Slot 7, for example, gets "00007".
-				sim[(int)i].numero = "0000" + Convert.ToString(i);
+				sim[i].numero = "0000" + Convert.ToString(i);
 			}
 			sim[1].nom = "Octo";
 			sim[2].nom = "GSM";
