@@ -1,9 +1,5 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
-using UsbHid;
 namespace Zennezo.Forms
 {
     public partial class FrmMain : Form

@@ -1,7 +1,5 @@
 namespace Zennezo.Forms
 {
-	using Debug = System.Diagnostics.Debug;
-	using System.Diagnostics;
 	using System.Windows.Forms;
 	public partial class FrmMain : Form
 {

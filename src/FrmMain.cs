@@ -1,10 +1,6 @@
 #pragma warning disable
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Runtime.CompilerServices;
-using System.Threading;
 using System.Windows.Forms;
 using UsbHid;
 namespace Zennezo.Forms
